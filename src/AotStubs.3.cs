@@ -24,8 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// meant to run. The body is never executed for its results, so the default (null) operands and
     /// null invokers carry no meaning beyond naming the types involved.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub names a scripted type, but the operator it keeps is the one declared on

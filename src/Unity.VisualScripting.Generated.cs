@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// and a new stub needs it too or the linker may drop it.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub is named Namespace_Type_op_Operator after the type it was made for. Its body
