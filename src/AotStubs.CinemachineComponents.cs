@@ -33,9 +33,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // object is built only for its type, so the constructor gets null and no method is
             // bound here. The two Invoke calls, one with an operand and one with none, reference
             // both InvokerBase overloads on this instantiation so their code is generated as well.
-            var yieldnew0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew0).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew0).Invoke((object)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker0).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker0).Invoke((object)null);
         }
         
         /// <summary>
@@ -58,9 +58,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The three type arguments follow the operator's signature: two UnityEngine.Object
             // operands and a bool result. The Invoke call with three values passes both operands,
             // and the call with one value covers the shorter overload for this instantiation.
-            var yieldnew1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew1).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew1).Invoke((object)null);
+            var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker1).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker1).Invoke((object)null);
         }
         
         /// <summary>
@@ -79,9 +79,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var binaryResult1 = arg0 != arg1;
             // This repeats the equality stub's generic instantiation. Keeping it costs nothing and
             // keeps each stub complete on its own if the others are removed.
-            var yieldnew2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew2).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew2).Invoke((object)null);
+            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker2).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker2).Invoke((object)null);
         }
         
         /// <summary>
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult2 = (bool)arg0;
-            var yieldnew3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew3).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew3).Invoke((object)null);
+            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker3).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker3).Invoke((object)null);
         }
         
         [Preserve]
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult2 = arg0 == arg1;
-            var yieldnew4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew4).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew4).Invoke((object)null);
+            var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker4).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker4).Invoke((object)null);
         }
         
         [Preserve]
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult3 = arg0 != arg1;
-            var yieldnew5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew5).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew5).Invoke((object)null);
+            var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker5).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker5).Invoke((object)null);
         }
         
         /// <summary>
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult4 = (bool)arg0;
-            var yieldnew6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew6).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew6).Invoke((object)null);
+            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker6).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker6).Invoke((object)null);
         }
         
         [Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult6 = arg0 == arg1;
-            var yieldnew7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew7).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew7).Invoke((object)null);
+            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker7).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker7).Invoke((object)null);
         }
         
         [Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult7 = arg0 != arg1;
-            var yieldnew8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew8).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew8).Invoke((object)null);
+            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker8).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker8).Invoke((object)null);
         }
         
         /// <summary>
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult8 = (bool)arg0;
-            var yieldnew9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew9).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew9).Invoke((object)null);
+            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker9).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker9).Invoke((object)null);
         }
         
         [Preserve]
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult9 = arg0 == arg1;
-            var yieldnew10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew10).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew10).Invoke((object)null);
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker10).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker10).Invoke((object)null);
         }
         
         [Preserve]
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult10 = arg0 != arg1;
-            var yieldnew11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew11).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew11).Invoke((object)null);
+            var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker11).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker11).Invoke((object)null);
         }
         
         /// <summary>
@@ -211,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult10 = (bool)arg0;
-            var yieldnew12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew12).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew12).Invoke((object)null);
+            var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker12).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker12).Invoke((object)null);
         }
         
         [Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult12 = arg0 == arg1;
-            var yieldnew13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew13).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew13).Invoke((object)null);
+            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker13).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker13).Invoke((object)null);
         }
         
         [Preserve]
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult13 = arg0 != arg1;
-            var yieldnew14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew14).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew14).Invoke((object)null);
+            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker14).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker14).Invoke((object)null);
         }
         
         /// <summary>
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult14 = (bool)arg0;
-            var yieldnew15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew15).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew15).Invoke((object)null);
+            var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker15).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker15).Invoke((object)null);
         }
         
         [Preserve]
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult15 = arg0 == arg1;
-            var yieldnew16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew16).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew16).Invoke((object)null);
+            var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker16).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker16).Invoke((object)null);
         }
         
         [Preserve]
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult16 = arg0 != arg1;
-            var yieldnew17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew17).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew17).Invoke((object)null);
+            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker17).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker17).Invoke((object)null);
         }
         
         /// <summary>
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult16 = (bool)arg0;
-            var yieldnew18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew18).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew18).Invoke((object)null);
+            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker18).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker18).Invoke((object)null);
         }
         
         [Preserve]
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult18 = arg0 == arg1;
-            var yieldnew19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew19).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew19).Invoke((object)null);
+            var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker19).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker19).Invoke((object)null);
         }
         
         [Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult19 = arg0 != arg1;
-            var yieldnew20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew20).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew20).Invoke((object)null);
+            var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker20).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker20).Invoke((object)null);
         }
         
         /// <summary>
@@ -327,9 +327,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult20 = (bool)arg0;
-            var yieldnew21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew21).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew21).Invoke((object)null);
+            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker21).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker21).Invoke((object)null);
         }
         
         [Preserve]
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult21 = arg0 == arg1;
-            var yieldnew22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew22).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew22).Invoke((object)null);
+            var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker22).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker22).Invoke((object)null);
         }
         
         [Preserve]
@@ -351,9 +351,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult22 = arg0 != arg1;
-            var yieldnew23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew23).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew23).Invoke((object)null);
+            var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker23).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker23).Invoke((object)null);
         }
         
         /// <summary>
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult24 = (bool)arg0;
-            var yieldnew24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew24).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew24).Invoke((object)null);
+            var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker24).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker24).Invoke((object)null);
         }
         
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult24 = arg0 == arg1;
-            var yieldnew25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew25).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew25).Invoke((object)null);
+            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker25).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker25).Invoke((object)null);
         }
         
         [Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult25 = arg0 != arg1;
-            var yieldnew26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew26).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew26).Invoke((object)null);
+            var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker26).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker26).Invoke((object)null);
         }
         
         /// <summary>
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult26 = (bool)arg0;
-            var yieldnew27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew27).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew27).Invoke((object)null);
+            var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker27).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker27).Invoke((object)null);
         }
         
         [Preserve]
@@ -416,9 +416,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult27 = arg0 == arg1;
-            var yieldnew28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew28).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew28).Invoke((object)null);
+            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker28).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker28).Invoke((object)null);
         }
         
         [Preserve]
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult28 = arg0 != arg1;
-            var yieldnew29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew29).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew29).Invoke((object)null);
+            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker29).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker29).Invoke((object)null);
         }
         
         /// <summary>
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult28 = (bool)arg0;
-            var yieldnew30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew30).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew30).Invoke((object)null);
+            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker30).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker30).Invoke((object)null);
         }
         
         [Preserve]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult30 = arg0 == arg1;
-            var yieldnew31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew31).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew31).Invoke((object)null);
+            var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker31).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker31).Invoke((object)null);
         }
         
         [Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult31 = arg0 != arg1;
-            var yieldnew32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew32).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew32).Invoke((object)null);
+            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker32).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker32).Invoke((object)null);
         }
         
         /// <summary>
@@ -481,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult30 = (bool)arg0;
-            var yieldnew33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew33).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew33).Invoke((object)null);
+            var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker33).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker33).Invoke((object)null);
         }
         
         [Preserve]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult33 = arg0 == arg1;
-            var yieldnew34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew34).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew34).Invoke((object)null);
+            var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker34).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker34).Invoke((object)null);
         }
         
         [Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult34 = arg0 != arg1;
-            var yieldnew35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew35).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew35).Invoke((object)null);
+            var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker35).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker35).Invoke((object)null);
         }
         
         /// <summary>
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult32 = (bool)arg0;
-            var yieldnew36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew36).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew36).Invoke((object)null);
+            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker36).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker36).Invoke((object)null);
         }
         
         [Preserve]
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult36 = arg0 == arg1;
-            var yieldnew37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew37).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew37).Invoke((object)null);
+            var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker37).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker37).Invoke((object)null);
         }
         
         [Preserve]
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult37 = arg0 != arg1;
-            var yieldnew38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew38).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew38).Invoke((object)null);
+            var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker38).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker38).Invoke((object)null);
         }
         
         /// <summary>
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult34 = (bool)arg0;
-            var yieldnew39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew39).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew39).Invoke((object)null);
+            var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker39).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker39).Invoke((object)null);
         }
         
         [Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult39 = arg0 == arg1;
-            var yieldnew40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew40).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew40).Invoke((object)null);
+            var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker40).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker40).Invoke((object)null);
         }
         
         [Preserve]
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult40 = arg0 != arg1;
-            var yieldnew41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew41).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew41).Invoke((object)null);
+            var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker41).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker41).Invoke((object)null);
         }
         
         /// <summary>
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult36 = (bool)arg0;
-            var yieldnew42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew42).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew42).Invoke((object)null);
+            var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker42).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker42).Invoke((object)null);
         }
         
         [Preserve]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult42 = arg0 == arg1;
-            var yieldnew43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew43).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew43).Invoke((object)null);
+            var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker43).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker43).Invoke((object)null);
         }
         
         [Preserve]
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult43 = arg0 != arg1;
-            var yieldnew44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew44).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew44).Invoke((object)null);
+            var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker44).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker44).Invoke((object)null);
         }
         
         /// <summary>
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult38 = (bool)arg0;
-            var yieldnew45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew45).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew45).Invoke((object)null);
+            var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker45).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker45).Invoke((object)null);
         }
         
         [Preserve]
@@ -647,9 +647,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult45 = arg0 == arg1;
-            var yieldnew46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew46).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew46).Invoke((object)null);
+            var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker46).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker46).Invoke((object)null);
         }
         
         [Preserve]
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult46 = arg0 != arg1;
-            var yieldnew47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew47).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew47).Invoke((object)null);
+            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker47).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker47).Invoke((object)null);
         }
         
         /// <summary>
@@ -673,9 +673,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult40 = (bool)arg0;
-            var yieldnew48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew48).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew48).Invoke((object)null);
+            var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker48).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker48).Invoke((object)null);
         }
         
         [Preserve]
@@ -685,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult48 = arg0 == arg1;
-            var yieldnew49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew49).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew49).Invoke((object)null);
+            var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker49).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker49).Invoke((object)null);
         }
         
         [Preserve]
@@ -697,9 +697,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult49 = arg0 != arg1;
-            var yieldnew50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew50).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew50).Invoke((object)null);
+            var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker50).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker50).Invoke((object)null);
         }
         
         /// <summary>
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult42 = (bool)arg0;
-            var yieldnew51 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew51).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew51).Invoke((object)null);
+            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker51).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker51).Invoke((object)null);
         }
         
         [Preserve]
@@ -723,9 +723,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult51 = arg0 == arg1;
-            var yieldnew52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew52).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew52).Invoke((object)null);
+            var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker52).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker52).Invoke((object)null);
         }
         
         [Preserve]
@@ -735,9 +735,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult52 = arg0 != arg1;
-            var yieldnew53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew53).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew53).Invoke((object)null);
+            var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker53).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker53).Invoke((object)null);
         }
         
         /// <summary>
@@ -750,9 +750,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             arg0 = null;
             var castResult44 = (bool)arg0;
-            var yieldnew54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew54).Invoke((object)null, (object)arg0);
-            ((InvokerBase)yieldnew54).Invoke((object)null);
+            var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker54).Invoke((object)null, (object)arg0);
+            ((InvokerBase)invoker54).Invoke((object)null);
         }
         
         [Preserve]
@@ -762,9 +762,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult54 = arg0 == arg1;
-            var yieldnew55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew55).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew55).Invoke((object)null);
+            var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker55).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker55).Invoke((object)null);
         }
         
         [Preserve]
@@ -774,9 +774,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             arg0 = null;
             var binaryResult55 = arg0 != arg1;
-            var yieldnew56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)yieldnew56).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)yieldnew56).Invoke((object)null);
+            var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            ((InvokerBase)invoker56).Invoke((object)null, (object)arg0, (object)arg1);
+            ((InvokerBase)invoker56).Invoke((object)null);
         }
     }
 }

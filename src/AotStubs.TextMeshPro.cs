@@ -26,16 +26,16 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast gives the local a type, which var cannot infer from a bare null. That
             // static type makes the == below bind to UnityEngine.Object's overloaded operator
             // rather than to plain reference comparison.
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
             // Both operands must stay typed as UnityEngine.Object. If either were typed as object,
             // overload resolution would fall back to reference equality and the kept operator
             // would never be referenced.
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
             // The discard is required because a bare comparison is not a valid C# statement. With
             // both operands null the operator yields true, but the value is never read; only the
             // reference to the operator matters.
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             // The type arguments mirror the operator's signature, two UnityEngine.Object
             // parameters and a bool result, so this exact closed generic instantiation is compiled
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Invoke is called both with the operands and with only the first argument, so both
             // call forms are referenced from preserved code. Neither result is read.
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
@@ -55,18 +55,18 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Editor_CinemachineLensPresets_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
             // With two null operands this evaluates to false. As with equality, only the reference
             // to the operator counts.
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             // Same two-operand invoker as the equality stub, since both operators take two
             // UnityEngine.Object values and return bool.
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
@@ -77,46 +77,46 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Editor_ScriptableObjectUtility_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
             // The explicit cast is how C# source names a user-defined implicit conversion
             // directly. The discard again turns the expression into a legal statement.
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             // One input type and a bool result, matching the single-operand conversion, unlike the
             // two-operand invoker of the comparison stubs. Using the two-operand form here would
             // keep the wrong instantiation.
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Editor_ScriptableObjectUtility_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Editor_ScriptableObjectUtility_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
@@ -128,54 +128,54 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TalriRen_UIToolkitExtensions_ListViewEventBusBridge_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TalriRen_UIToolkitExtensions_ListViewEventBusBridge_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TalriRen_UIToolkitExtensions_ListViewEventBusBridge_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TalriRen_UIToolkitExtensions_UIDocumentEventBusBridge_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
@@ -185,28 +185,28 @@ namespace Unity.VisualScripting.Generated.Aot
             // Each method keeps only the operator its name ends with. Removing one stub of a
             // type's set leaves the others working but drops that operator from the invoker path
             // for the type.
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TalriRen_UIToolkitExtensions_UIDocumentEventBusBridge_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
@@ -215,82 +215,82 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Visual-script assets are compared with the same UnityEngine.Object operators as
             // scene objects and text components, so this body matches the others line for line.
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
@@ -300,546 +300,546 @@ namespace Unity.VisualScripting.Generated.Aot
             // Text components get the same three stubs. Their comparisons and truth tests still
             // resolve to the UnityEngine.Object operators, because the locals are declared with
             // that type.
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextContainer_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextContainer_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextMeshPro_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextMeshPro_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextMeshPro_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextMeshProUGUI_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TextMeshProUGUI_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Asset_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Asset_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Asset_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ColorGradient_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ColorGradient_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Dropdown_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Dropdown_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_FontAsset_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_FontAsset_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputField_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputField_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputValidator_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputValidator_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Equality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer == _outer1;
+            _ = arg0 == arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Inequality()
         {
-            var _outer = (global::UnityEngine.Object) null;
-            var _outer1 = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
+            var arg1 = (global::UnityEngine.Object) null;
 
-            _ = _outer != _outer1;
+            _ = arg0 != arg1;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer, _outer1);
+            accessor0.Invoke(default, arg0, arg1);
             accessor0.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
-            var _outer = (global::UnityEngine.Object) null;
+            var arg0 = (global::UnityEngine.Object) null;
 
-            _ = (bool)_outer;
+            _ = (bool)arg0;
 
             var accessor0 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 
-            accessor0.Invoke(default, _outer);
+            accessor0.Invoke(default, arg0);
             accessor0.Invoke(default);
         }
     }
