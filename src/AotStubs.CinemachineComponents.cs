@@ -34,8 +34,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // bound here. The two Invoke calls, one with an operand and one with none, reference
             // both InvokerBase overloads on this instantiation so their code is generated as well.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker0).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker0).Invoke((object)null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -59,8 +59,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // operands and a bool result. The Invoke call with three values passes both operands,
             // and the call with one value covers the shorter overload for this instantiation.
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker1).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker1).Invoke((object)null);
+            invoker1.Invoke(null, arg0, arg1);
+            invoker1.Invoke(null);
         }
         
         /// <summary>
@@ -80,8 +80,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // This repeats the equality stub's generic instantiation. Keeping it costs nothing and
             // keeps each stub complete on its own if the others are removed.
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker2).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker2).Invoke((object)null);
+            invoker2.Invoke(null, arg0, arg1);
+            invoker2.Invoke(null);
         }
         
         /// <summary>
@@ -95,8 +95,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult2 = (bool)arg0;
             var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker3).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker3).Invoke((object)null);
+            invoker3.Invoke(null, arg0);
+            invoker3.Invoke(null);
         }
         
         [Preserve]
@@ -107,8 +107,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult2 = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker4).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker4).Invoke((object)null);
+            invoker4.Invoke(null, arg0, arg1);
+            invoker4.Invoke(null);
         }
         
         [Preserve]
@@ -119,8 +119,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult3 = arg0 != arg1;
             var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker5).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker5).Invoke((object)null);
+            invoker5.Invoke(null, arg0, arg1);
+            invoker5.Invoke(null);
         }
         
         /// <summary>
@@ -134,8 +134,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult4 = (bool)arg0;
             var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker6).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker6).Invoke((object)null);
+            invoker6.Invoke(null, arg0);
+            invoker6.Invoke(null);
         }
         
         [Preserve]
@@ -146,8 +146,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult6 = arg0 == arg1;
             var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker7).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker7).Invoke((object)null);
+            invoker7.Invoke(null, arg0, arg1);
+            invoker7.Invoke(null);
         }
         
         [Preserve]
@@ -158,8 +158,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult7 = arg0 != arg1;
             var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker8).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker8).Invoke((object)null);
+            invoker8.Invoke(null, arg0, arg1);
+            invoker8.Invoke(null);
         }
         
         /// <summary>
@@ -173,8 +173,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult8 = (bool)arg0;
             var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker9).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker9).Invoke((object)null);
+            invoker9.Invoke(null, arg0);
+            invoker9.Invoke(null);
         }
         
         [Preserve]
@@ -185,8 +185,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult9 = arg0 == arg1;
             var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker10).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker10).Invoke((object)null);
+            invoker10.Invoke(null, arg0, arg1);
+            invoker10.Invoke(null);
         }
         
         [Preserve]
@@ -197,8 +197,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult10 = arg0 != arg1;
             var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker11).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker11).Invoke((object)null);
+            invoker11.Invoke(null, arg0, arg1);
+            invoker11.Invoke(null);
         }
         
         /// <summary>
@@ -212,8 +212,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult10 = (bool)arg0;
             var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker12).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker12).Invoke((object)null);
+            invoker12.Invoke(null, arg0);
+            invoker12.Invoke(null);
         }
         
         [Preserve]
@@ -224,8 +224,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult12 = arg0 == arg1;
             var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker13).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker13).Invoke((object)null);
+            invoker13.Invoke(null, arg0, arg1);
+            invoker13.Invoke(null);
         }
         
         [Preserve]
@@ -236,8 +236,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult13 = arg0 != arg1;
             var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker14).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker14).Invoke((object)null);
+            invoker14.Invoke(null, arg0, arg1);
+            invoker14.Invoke(null);
         }
         
         /// <summary>
@@ -251,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult14 = (bool)arg0;
             var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker15).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker15).Invoke((object)null);
+            invoker15.Invoke(null, arg0);
+            invoker15.Invoke(null);
         }
         
         [Preserve]
@@ -263,8 +263,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult15 = arg0 == arg1;
             var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker16).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker16).Invoke((object)null);
+            invoker16.Invoke(null, arg0, arg1);
+            invoker16.Invoke(null);
         }
         
         [Preserve]
@@ -275,8 +275,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult16 = arg0 != arg1;
             var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker17).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker17).Invoke((object)null);
+            invoker17.Invoke(null, arg0, arg1);
+            invoker17.Invoke(null);
         }
         
         /// <summary>
@@ -290,8 +290,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult16 = (bool)arg0;
             var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker18).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker18).Invoke((object)null);
+            invoker18.Invoke(null, arg0);
+            invoker18.Invoke(null);
         }
         
         [Preserve]
@@ -302,8 +302,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult18 = arg0 == arg1;
             var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker19).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker19).Invoke((object)null);
+            invoker19.Invoke(null, arg0, arg1);
+            invoker19.Invoke(null);
         }
         
         [Preserve]
@@ -314,8 +314,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult19 = arg0 != arg1;
             var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker20).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker20).Invoke((object)null);
+            invoker20.Invoke(null, arg0, arg1);
+            invoker20.Invoke(null);
         }
         
         /// <summary>
@@ -328,8 +328,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult20 = (bool)arg0;
             var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker21).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker21).Invoke((object)null);
+            invoker21.Invoke(null, arg0);
+            invoker21.Invoke(null);
         }
         
         [Preserve]
@@ -340,8 +340,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult21 = arg0 == arg1;
             var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker22).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker22).Invoke((object)null);
+            invoker22.Invoke(null, arg0, arg1);
+            invoker22.Invoke(null);
         }
         
         [Preserve]
@@ -352,8 +352,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult22 = arg0 != arg1;
             var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker23).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker23).Invoke((object)null);
+            invoker23.Invoke(null, arg0, arg1);
+            invoker23.Invoke(null);
         }
         
         /// <summary>
@@ -367,8 +367,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult24 = (bool)arg0;
             var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker24).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker24).Invoke((object)null);
+            invoker24.Invoke(null, arg0);
+            invoker24.Invoke(null);
         }
         
         [Preserve]
@@ -379,8 +379,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult24 = arg0 == arg1;
             var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker25).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker25).Invoke((object)null);
+            invoker25.Invoke(null, arg0, arg1);
+            invoker25.Invoke(null);
         }
         
         [Preserve]
@@ -391,8 +391,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult25 = arg0 != arg1;
             var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker26).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker26).Invoke((object)null);
+            invoker26.Invoke(null, arg0, arg1);
+            invoker26.Invoke(null);
         }
         
         /// <summary>
@@ -405,8 +405,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult26 = (bool)arg0;
             var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker27).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker27).Invoke((object)null);
+            invoker27.Invoke(null, arg0);
+            invoker27.Invoke(null);
         }
         
         [Preserve]
@@ -417,8 +417,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult27 = arg0 == arg1;
             var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker28).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker28).Invoke((object)null);
+            invoker28.Invoke(null, arg0, arg1);
+            invoker28.Invoke(null);
         }
         
         [Preserve]
@@ -429,8 +429,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult28 = arg0 != arg1;
             var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker29).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker29).Invoke((object)null);
+            invoker29.Invoke(null, arg0, arg1);
+            invoker29.Invoke(null);
         }
         
         /// <summary>
@@ -443,8 +443,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult28 = (bool)arg0;
             var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker30).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker30).Invoke((object)null);
+            invoker30.Invoke(null, arg0);
+            invoker30.Invoke(null);
         }
         
         [Preserve]
@@ -455,8 +455,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult30 = arg0 == arg1;
             var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker31).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker31).Invoke((object)null);
+            invoker31.Invoke(null, arg0, arg1);
+            invoker31.Invoke(null);
         }
         
         [Preserve]
@@ -467,8 +467,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult31 = arg0 != arg1;
             var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker32).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker32).Invoke((object)null);
+            invoker32.Invoke(null, arg0, arg1);
+            invoker32.Invoke(null);
         }
         
         /// <summary>
@@ -482,8 +482,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult30 = (bool)arg0;
             var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker33).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker33).Invoke((object)null);
+            invoker33.Invoke(null, arg0);
+            invoker33.Invoke(null);
         }
         
         [Preserve]
@@ -494,8 +494,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult33 = arg0 == arg1;
             var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker34).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker34).Invoke((object)null);
+            invoker34.Invoke(null, arg0, arg1);
+            invoker34.Invoke(null);
         }
         
         [Preserve]
@@ -506,8 +506,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult34 = arg0 != arg1;
             var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker35).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker35).Invoke((object)null);
+            invoker35.Invoke(null, arg0, arg1);
+            invoker35.Invoke(null);
         }
         
         /// <summary>
@@ -520,8 +520,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult32 = (bool)arg0;
             var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker36).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker36).Invoke((object)null);
+            invoker36.Invoke(null, arg0);
+            invoker36.Invoke(null);
         }
         
         [Preserve]
@@ -532,8 +532,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult36 = arg0 == arg1;
             var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker37).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker37).Invoke((object)null);
+            invoker37.Invoke(null, arg0, arg1);
+            invoker37.Invoke(null);
         }
         
         [Preserve]
@@ -544,8 +544,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult37 = arg0 != arg1;
             var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker38).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker38).Invoke((object)null);
+            invoker38.Invoke(null, arg0, arg1);
+            invoker38.Invoke(null);
         }
         
         /// <summary>
@@ -559,8 +559,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult34 = (bool)arg0;
             var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker39).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker39).Invoke((object)null);
+            invoker39.Invoke(null, arg0);
+            invoker39.Invoke(null);
         }
         
         [Preserve]
@@ -571,8 +571,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult39 = arg0 == arg1;
             var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker40).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker40).Invoke((object)null);
+            invoker40.Invoke(null, arg0, arg1);
+            invoker40.Invoke(null);
         }
         
         [Preserve]
@@ -583,8 +583,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult40 = arg0 != arg1;
             var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker41).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker41).Invoke((object)null);
+            invoker41.Invoke(null, arg0, arg1);
+            invoker41.Invoke(null);
         }
         
         /// <summary>
@@ -597,8 +597,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult36 = (bool)arg0;
             var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker42).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker42).Invoke((object)null);
+            invoker42.Invoke(null, arg0);
+            invoker42.Invoke(null);
         }
         
         [Preserve]
@@ -609,8 +609,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult42 = arg0 == arg1;
             var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker43).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker43).Invoke((object)null);
+            invoker43.Invoke(null, arg0, arg1);
+            invoker43.Invoke(null);
         }
         
         [Preserve]
@@ -621,8 +621,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult43 = arg0 != arg1;
             var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker44).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker44).Invoke((object)null);
+            invoker44.Invoke(null, arg0, arg1);
+            invoker44.Invoke(null);
         }
         
         /// <summary>
@@ -636,8 +636,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult38 = (bool)arg0;
             var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker45).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker45).Invoke((object)null);
+            invoker45.Invoke(null, arg0);
+            invoker45.Invoke(null);
         }
         
         [Preserve]
@@ -648,8 +648,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult45 = arg0 == arg1;
             var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker46).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker46).Invoke((object)null);
+            invoker46.Invoke(null, arg0, arg1);
+            invoker46.Invoke(null);
         }
         
         [Preserve]
@@ -660,8 +660,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult46 = arg0 != arg1;
             var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker47).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker47).Invoke((object)null);
+            invoker47.Invoke(null, arg0, arg1);
+            invoker47.Invoke(null);
         }
         
         /// <summary>
@@ -674,8 +674,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult40 = (bool)arg0;
             var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker48).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker48).Invoke((object)null);
+            invoker48.Invoke(null, arg0);
+            invoker48.Invoke(null);
         }
         
         [Preserve]
@@ -686,8 +686,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult48 = arg0 == arg1;
             var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker49).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker49).Invoke((object)null);
+            invoker49.Invoke(null, arg0, arg1);
+            invoker49.Invoke(null);
         }
         
         [Preserve]
@@ -698,8 +698,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult49 = arg0 != arg1;
             var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker50).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker50).Invoke((object)null);
+            invoker50.Invoke(null, arg0, arg1);
+            invoker50.Invoke(null);
         }
         
         /// <summary>
@@ -712,8 +712,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult42 = (bool)arg0;
             var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker51).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker51).Invoke((object)null);
+            invoker51.Invoke(null, arg0);
+            invoker51.Invoke(null);
         }
         
         [Preserve]
@@ -724,8 +724,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult51 = arg0 == arg1;
             var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker52).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker52).Invoke((object)null);
+            invoker52.Invoke(null, arg0, arg1);
+            invoker52.Invoke(null);
         }
         
         [Preserve]
@@ -736,8 +736,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult52 = arg0 != arg1;
             var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker53).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker53).Invoke((object)null);
+            invoker53.Invoke(null, arg0, arg1);
+            invoker53.Invoke(null);
         }
         
         /// <summary>
@@ -751,8 +751,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var castResult44 = (bool)arg0;
             var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker54).Invoke((object)null, (object)arg0);
-            ((InvokerBase)invoker54).Invoke((object)null);
+            invoker54.Invoke(null, arg0);
+            invoker54.Invoke(null);
         }
         
         [Preserve]
@@ -763,8 +763,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult54 = arg0 == arg1;
             var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker55).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker55).Invoke((object)null);
+            invoker55.Invoke(null, arg0, arg1);
+            invoker55.Invoke(null);
         }
         
         [Preserve]
@@ -775,8 +775,8 @@ namespace Unity.VisualScripting.Generated.Aot
             arg0 = null;
             var binaryResult55 = arg0 != arg1;
             var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker56).Invoke((object)null, (object)arg0, (object)arg1);
-            ((InvokerBase)invoker56).Invoke((object)null);
+            invoker56.Invoke(null, arg0, arg1);
+            invoker56.Invoke(null);
         }
     }
 }

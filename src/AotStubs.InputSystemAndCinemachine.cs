@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.Scripting;
 
@@ -32,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // that never appears in code cannot be created at run time in an ahead-of-time build.
             // Changing any of the three types leaves the graph's invoker uncompiled.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             // The first argument is the invocation target. It is null because the operator is
             // static and has no instance. The two operands follow in declaration order.
             invoker.Invoke(null, arg_0, arg_1);
@@ -58,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The generic shape is the same as for equality, but it is referenced again so this
             // stub keeps the instantiation alive on its own.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -80,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion takes one operand, so the invoker has two type arguments: the
             // UnityEngine.Object operand and the System.Boolean result.
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             // The target is null for the static conversion, and arg_0 is its only operand.
             invoker.Invoke(null, arg_0);
             // The target-only overload is referenced here for the same reason as in the comparison
@@ -101,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -118,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -135,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -149,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -163,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -179,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -193,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -207,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -223,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -237,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -251,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -267,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -281,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -295,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -311,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -325,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -339,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -357,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -371,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -385,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -401,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -415,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -429,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -445,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -459,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -473,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -490,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -504,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -518,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -534,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -548,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -562,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -579,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -593,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -607,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -623,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -637,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -651,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -667,7 +666,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -681,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -695,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -711,7 +710,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -725,7 +724,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -739,7 +738,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -755,7 +754,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -769,7 +768,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -783,7 +782,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -799,7 +798,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -813,7 +812,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -827,7 +826,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -845,7 +844,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = (System.Boolean)arg_0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0);
             invoker.Invoke(null);
         }
@@ -859,7 +858,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 == arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
@@ -873,7 +872,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             _ = arg_0 != arg_1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(
-                (MethodInfo)null);
+                null);
             invoker.Invoke(null, arg_0, arg_1);
             invoker.Invoke(null);
         }
